@@ -35,9 +35,9 @@ namespace RFID.Tests
             return acc;
         }
 
-        void ViewTab()
+        void Tab(int index)
         {
-            Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+            Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = index;
         }
 
         void Click(string item)
@@ -60,7 +60,7 @@ namespace RFID.Tests
         public void ViewTabListsAllRecordedBooks()
         {
             string acc = Book("book_all", "Adults");
-            ViewTab();
+            Tab(1);
             Assert.Contains(acc, Listed());
             Assert.Equal("All Recorded Books", Message());
             Assert.True(Ui.Get<ToolStripItem>(form, "toolStripLabelAdultBooks").Available);
@@ -70,7 +70,7 @@ namespace RFID.Tests
         public void AdultAndJuniorBooksListOnlyTheirSection()
         {
             string adult = Book("book_all", "Adults"), junior = Book("book_all", "Junior");
-            ViewTab();
+            Tab(1);
             Click("toolStripLabel1");
             Assert.Contains(adult, Listed());
             Assert.DoesNotContain(junior, Listed());
@@ -85,7 +85,7 @@ namespace RFID.Tests
         public void BooksOnShelvesListsRecordedBooks()
         {
             string acc = Book("book_all", "Junior");
-            ViewTab();
+            Tab(1);
             Click("toolStripLabel4");
             Assert.Contains(acc, Listed());
             Assert.Equal("Books On Shelves", Message());
@@ -97,7 +97,7 @@ namespace RFID.Tests
             string shelved = Book("book_all", "Adults"), loaned = Ui.Unique("L");
             accs.Add(loaned);
             Ui.Sql("insert into Borrowed_Books2 values (@p0, 'M-1', '2026-12-01', '2026-12-15')", loaned);
-            ViewTab();
+            Tab(1);
             Click("toolStripLabel5");
             Assert.Contains(loaned, Listed());
             Assert.DoesNotContain(shelved, Listed());
@@ -108,7 +108,7 @@ namespace RFID.Tests
         public void WeivedBooksThenRefreshListsAllAgain()
         {
             string shelved = Book("book_all", "Adults"), weived = Book("Book_Weived", "Adults");
-            ViewTab();
+            Tab(1);
             Click("toolStripLabelWeived");
             Assert.Contains(weived, Listed());
             Assert.DoesNotContain(shelved, Listed());
@@ -122,8 +122,8 @@ namespace RFID.Tests
         [Fact]
         public void CurrencyTabGivesNoticeAndHidesViewItems()
         {
-            ViewTab();
-            var texts = Ui.Answering(() => Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 2);
+            Tab(1);
+            var texts = Ui.Answering(() => Tab(2));
             Assert.Equal(new[] { "Must be having a reliable internet connection" }, texts);
             Assert.False(Ui.Get<ToolStripItem>(form, "toolStripLabelAdultBooks").Available);
             Assert.False(Ui.Get<ToolStripItem>(form, "toolStripLabelQuery").Available);

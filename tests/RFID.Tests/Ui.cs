@@ -21,9 +21,8 @@ namespace RFID.Tests
             return (T)form.GetType().GetField(field, Private).GetValue(form);
         }
 
-        // Runs the action; answers each message box that it opens with the next of the buttons
-        // (then OK), and returns the texts of the boxes.
-        public static List<string> Answering(Action action, params string[] buttons)
+        // Runs the action; answers each message box that it opens with OK, and returns the texts of the boxes.
+        public static List<string> Answering(Action action)
         {
             var texts = new List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -32,8 +31,7 @@ namespace RFID.Tests
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
                 {
                     texts.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
-                    string answer = texts.Count <= buttons.Length ? buttons[texts.Count - 1] : "OK";
-                    box.Controls.OfType<Button>().First(b => b.Text == answer).PerformClick();
+                    box.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
                 }
             };
             timer.Start();
