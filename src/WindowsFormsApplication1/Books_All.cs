@@ -313,8 +313,8 @@ namespace WindowsFormsApplication1
             command.Parameters.AddWithValue("@state_code", comboStateCode.Text);
             command.Parameters.AddWithValue("@form", comboForm.Text);
             command.Parameters.AddWithValue("@copy", txt_Copy_Number.Text);
-            command.Parameters.AddWithValue("@date_m", dateTimeModified.Value.ToString());
-            command.Parameters.AddWithValue("@date_r", dateTimeReceived.Value.ToString());
+            command.Parameters.AddWithValue("@date_m", dateTimeModified.Text);
+            command.Parameters.AddWithValue("@date_r", dateTimeReceived.Text);
             command.Parameters.AddWithValue("@call_number", txt_CallNumber.Text.ToUpper());
             command.Parameters.AddWithValue("@modif", lbl_currentUser.Text.ToUpper());
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -21,7 +22,7 @@ namespace RFID.Tests
             return (T)form.GetType().GetField(field, Private).GetValue(form);
         }
 
-        // Runs the action; answers each message box that it opens with OK, and returns the texts of the boxes.
+        // Runs the action; answers each message box that it opens with OK or Yes, and returns the texts of the boxes.
         public static List<string> Answering(Action action)
         {
             var texts = new List<string>();
@@ -31,7 +32,7 @@ namespace RFID.Tests
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
                 {
                     texts.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
-                    box.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                    box.Controls.OfType<Button>().First(b => b.Text == "OK" || b.Text == "Yes").PerformClick();
                 }
             };
             timer.Start();
@@ -72,7 +73,7 @@ namespace RFID.Tests
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
         }
 
-        public static void Sql(string sql, params object[] values)
+        public static DataTable Sql(string sql, params object[] values)
         {
             using (var con = new MySqlConnection("Server=localhost; Uid = root; Password =letmein; Database = knlsdb; Port = 3306"))
             {
@@ -80,7 +81,9 @@ namespace RFID.Tests
                 var cmd = new MySqlCommand(sql, con);
                 for (int i = 0; i < values.Length; i++)
                     cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                cmd.ExecuteNonQuery();
+                var rows = new DataTable();
+                new MySqlDataAdapter(cmd).Fill(rows);
+                return rows;
             }
         }
     }
