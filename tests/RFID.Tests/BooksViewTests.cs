@@ -3,30 +3,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using WindowsFormsApplication1;
 using Xunit;
 
 namespace RFID.Tests
 {
     // The View tab and the window of Books_All, against knlsdb with rows of the test's own.
-    public class BooksViewTests : IDisposable
+    public class BooksViewTests : BooksFormTests
     {
-        readonly List<string> accs = new List<string>();
-        readonly Books_All form = new Books_All("tester");
-
-        public BooksViewTests()
-        {
-            form.Show();
-        }
-
-        public void Dispose()
-        {
-            Ui.CloseAll();
-            foreach (string table in new[] { "book_all", "book_all2", "Book_Weived", "Borrowed_Books2" })
-                foreach (string acc in accs)
-                    Ui.Sql("delete from " + table + " where acc = @p0", acc);
-        }
-
         string Book(string table, string section)
         {
             string acc = Ui.Unique("V");
@@ -38,11 +21,6 @@ namespace RFID.Tests
         void Tab(int index)
         {
             Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = index;
-        }
-
-        void Click(string item)
-        {
-            Ui.Get<ToolStripItem>(form, item).PerformClick();
         }
 
         List<string> Listed()

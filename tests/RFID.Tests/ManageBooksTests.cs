@@ -4,30 +4,14 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using WindowsFormsApplication1;
 using Xunit;
 
 namespace RFID.Tests
 {
     // The Manage Books tab of Books_All: books of the test's own, saved through the form into knlsdb and read back.
-    public class ManageBooksTests : IDisposable
+    public class ManageBooksTests : BooksFormTests
     {
         static readonly DateTime Received = new DateTime(2026, 3, 14);
-        readonly List<string> accs = new List<string>();
-        readonly Books_All form = new Books_All("tester");
-
-        public ManageBooksTests()
-        {
-            form.Show();
-        }
-
-        public void Dispose()
-        {
-            Ui.CloseAll();
-            foreach (string table in new[] { "book_all", "book_all2", "Borrowed_Books2" })
-                foreach (string acc in accs)
-                    Ui.Sql("delete from " + table + " where acc = @p0", acc);
-        }
 
         string Text(string control)
         {
@@ -85,7 +69,7 @@ namespace RFID.Tests
 
         void Clear()
         {
-            Ui.Get<ToolStripItem>(form, "toolStripLabelClear").PerformClick();
+            Click("toolStripLabelClear");
             ReceivedPicker().Value = new DateTime(2000, 1, 1);
         }
 
@@ -205,7 +189,7 @@ namespace RFID.Tests
             Type("txt_Search", Ui.Unique("none"));
             Assert.StartsWith("Book Does Not Exist...", Press("btn_Search").Single());
             Assert.Equal(new[] { "No Book by Search Title..." }, Enter("txt_Title"));
-            var texts = Ui.Answering(() => Ui.Get<ToolStripItem>(form, "deleteCurrentBookToolStripMenuItem").PerformClick());
+            var texts = Ui.Answering(() => Click("deleteCurrentBookToolStripMenuItem"));
             Assert.Equal(new[] { "Can't Delete Empty Feilds!!" }, texts);
         }
     }
