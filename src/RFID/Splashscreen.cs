@@ -154,6 +154,7 @@ namespace WindowsFormsApplication1
 
         private void exitToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            notifyIcon1.Visible = false;
             Application.Exit();
         }
     }

@@ -73,6 +73,7 @@ namespace RFID.Tests
             Ui.Get<ToolStripMenuItem>(splash, "exitToolStripMenuItem1").PerformClick();
             Assert.True(login.IsDisposed);
             Assert.Empty(Application.OpenForms);
+            Assert.False(Ui.Get<NotifyIcon>(splash, "notifyIcon1").Visible); // a tray icon left up makes Mono's finalizer spin or throw on the way out
             Application.DoEvents(); // takes the quit message that Application.Exit posts, which would end the next test's message boxes
         }
     }
