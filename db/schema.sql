@@ -33,5 +33,6 @@ CREATE TABLE IF NOT EXISTS Borrowed_Books2 (
 
 CREATE TABLE IF NOT EXISTS users (
     username VARCHAR(50),
-    password VARBINARY(50)
+    password VARBINARY(50),
+    salt VARBINARY(16)
 );

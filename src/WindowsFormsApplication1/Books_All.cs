@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -24,7 +25,7 @@ namespace WindowsFormsApplication1
         private const int CS_DBLCLKS = 0x8;
 
 
-        private static string pass = "letmein";
+        private static string pass = ConfigurationManager.AppSettings["pass"];
 
 
         MySqlConnection con = new MySqlConnection("Server=localhost; Uid = root; Password =" + pass + "; Database = knlsdb; Port = 3306");

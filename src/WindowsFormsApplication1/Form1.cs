@@ -1,4 +1,7 @@
 using System;
+using System.Configuration;
+using System.Linq;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 
@@ -6,7 +9,7 @@ namespace WindowsFormsApplication1
 {
     public partial class Form1 : Form
     {
-        private static string pass = "letmein";
+        private static string pass = ConfigurationManager.AppSettings["pass"];
 
 
         MySqlConnection con = new MySqlConnection("Server=localhost; Uid = root; Password =" + pass + "; Database = knlsdb; Port = 3306");
@@ -25,17 +28,19 @@ namespace WindowsFormsApplication1
                 return;
             }
 
-            MySqlCommand cmd = new MySqlCommand("Select * from users where username = @username and password = @password", con);
+            MySqlCommand cmd = new MySqlCommand("Select password, salt from users where username = @username", con);
             cmd.Parameters.AddWithValue("@username", txt_UserName.Text);
-            cmd.Parameters.AddWithValue("@password", txt_Password.Text);
 
             try
             {
                 con.Open();
-                bool found;
+                bool found = false;
                 using (MySqlDataReader rdr = cmd.ExecuteReader())
                 {
-                    found = rdr.Read();
+                    while (!found && rdr.Read())
+                    {
+                        found = HashPassword(txt_Password.Text, (byte[])rdr[1]).SequenceEqual((byte[])rdr[0]);
+                    }
                 }
                 con.Close();
 
@@ -54,6 +59,15 @@ namespace WindowsFormsApplication1
             {
                 MessageBox.Show(ex.Message, "Error Message!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 con.Close();
+            }
+        }
+
+        // Passwords are stored as PBKDF2-SHA256 hashes (100000 iterations, 32 bytes) of the password with the user's salt.
+        private static byte[] HashPassword(string password, byte[] salt)
+        {
+            using (Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(password, salt, 100000, HashAlgorithmName.SHA256))
+            {
+                return kdf.GetBytes(32);
             }
         }
     }

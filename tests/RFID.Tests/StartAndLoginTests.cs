@@ -1,4 +1,5 @@
 using System;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 using WindowsFormsApplication1;
 using Xunit;
@@ -12,7 +13,10 @@ namespace RFID.Tests
 
         public StartAndLoginTests()
         {
-            Ui.Sql("insert into users values (@p0, @p1)", user, "Secret1");
+            // The account as the README adds it: a salt, and the PBKDF2-SHA256 hash of the password with that salt.
+            byte[] salt = Guid.NewGuid().ToByteArray();
+            using (var kdf = new Rfc2898DeriveBytes("Secret1", salt, 100000, HashAlgorithmName.SHA256))
+                Ui.Sql("insert into users values (@p0, @p1, @p2)", user, kdf.GetBytes(32), salt);
         }
 
         public void Dispose()
@@ -45,7 +49,7 @@ namespace RFID.Tests
         public void GoodLoginOpensBooksShowingTheUser()
         {
             var login = Login(user, "Secret1");
-            Ui.Get<Button>(login, "btn_Login").PerformClick();
+            Assert.Empty(Ui.Answering(Ui.Get<Button>(login, "btn_Login").PerformClick));
             var books = Ui.Open<Books_All>();
             Assert.Equal(user, Ui.Get<ToolStripLabel>(books, "lbl_currentUser").Text);
             Assert.True(books.Visible);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -75,7 +76,7 @@ namespace RFID.Tests
 
         public static DataTable Sql(string sql, params object[] values)
         {
-            using (var con = new MySqlConnection("Server=localhost; Uid = root; Password =letmein; Database = knlsdb; Port = 3306"))
+            using (var con = new MySqlConnection("Server=localhost; Uid = root; Password =" + ConfigurationManager.AppSettings["pass"] + "; Database = knlsdb; Port = 3306"))
             {
                 con.Open();
                 var cmd = new MySqlCommand(sql, con);
