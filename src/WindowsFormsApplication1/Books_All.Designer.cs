@@ -1414,7 +1414,7 @@ namespace WindowsFormsApplication1
             this.Name = "Books_All";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "BOOKS MANAGEMENT";
-            this.TransparencyKey = System.Drawing.Color.Blue;
+            this.TransparencyKey = System.Drawing.Color.Empty;
             this.Load += new System.EventHandler(this.Books_All_Load);
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);

@@ -323,7 +323,7 @@ namespace WindowsFormsApplication1
         public void Book_Insertion()
         {
 
-            if (txt_Code.Text == "" && txt_Name.Text == "")
+            if (txt_Code.Text == "" || txt_Name.Text == "")
             {
                 MessageBox.Show("Fill the necessary Feilds..!", "Error...", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
@@ -528,11 +528,13 @@ namespace WindowsFormsApplication1
                 cmd.CommandText = "Delete from book_all where acc = @acc";
                 cmd.Parameters.AddWithValue("@acc", txt_Code.Text);
                 cmd.ExecuteNonQuery();
+                cmd.CommandText = "Delete from book_all2 where acc = @acc";
+                cmd.ExecuteNonQuery();
                 con.Close();
                 Reseting();
 
                 btn_Save.Text = "Save";
-                btn_Save.BackColor.Equals("#008000");
+                btn_Save.BackColor = ColorTranslator.FromHtml("#008000");
 
 
                 btn_Delete.Enabled = false;
@@ -574,7 +576,7 @@ namespace WindowsFormsApplication1
             btn_Edit.Enabled = false;
             Display_Books_Specific();
             Display_Books();
-            btn_Save.BackColor.Equals("#008000");
+            btn_Save.BackColor = ColorTranslator.FromHtml("#008000");
 
             //Calling back the BOOKS ALL DATAGRIDVIEW
             Display_Books();
@@ -803,7 +805,7 @@ namespace WindowsFormsApplication1
                 string time = String.Concat(dateM, ":", timeM);
                 string acuID = txt_Code.Text;
 
-                btn_Save.BackColor.Equals("#DAA520");
+                btn_Save.BackColor = ColorTranslator.FromHtml("#DAA520");
 
                 con.Open();
                 MySqlCommand cmd = con.CreateCommand();

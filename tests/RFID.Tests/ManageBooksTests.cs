@@ -152,6 +152,7 @@ namespace RFID.Tests
             Search(acc);
             Assert.Equal(new[] { "Delete this record?", "Are sure you want to delete this record?" }, Press("btn_Delete"));
             Assert.Empty(Rows("book_all", "acc", acc));
+            Assert.Empty(Rows("book_all2", "acc", acc));
             Assert.Equal("", Text("txt_Code"));
             Assert.Equal("", Text("txt_Title"));
         }
