@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using System.Data.SqlClient;
-using System.Data.OleDb;
 
 namespace WindowsFormsApplication1
 {
