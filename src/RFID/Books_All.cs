@@ -203,7 +203,7 @@ namespace WindowsFormsApplication1
 
                         TimeSpan difference = endDate - startDate;
 
-                        int days = (int)difference.Days;
+                        int days = difference.Days;
                         if (days > 0 && acc_On_Loan == acc_On_LoanInBookAll_StartDate)
                         {
                             dataTable_Books.RowHeadersDefaultCellStyle.ForeColor = Color.Red;
@@ -591,12 +591,10 @@ namespace WindowsFormsApplication1
         }
 
         //method to read barcode
-        private string[] ReadBarcode(Bitmap _bimaimage)
+        private string[] ReadBarcode(Bitmap image)
         {
-            Bitmap bimapImage = _bimaimage;
-
             //this method will scan for Barcode within the bitmap image and return string value toread the barcode.
-            string[] barCode = BarcodeScanner.Scan(bimapImage, BarcodeType.ALL);
+            string[] barCode = BarcodeScanner.Scan(image, BarcodeType.ALL);
             //return the Barcode string
             return barCode;
         }
@@ -604,11 +602,11 @@ namespace WindowsFormsApplication1
         //-----MultiThreading
         public void searchedBook()
         {
-            new Thread((ThreadStart)(() =>
+            new Thread(() =>
             {
                 Thread.CurrentThread.IsBackground = true;
                 this.Display_Searched();
-            }), 100).Start();
+            }, 100).Start();
         }
 
         private void toolStripLabelClear_Click(object sender, EventArgs e)
